@@ -2,6 +2,11 @@ using UnityEngine;
 
 public partial class MoveoffSet : MonoBehaviour
 {
+    Material materialAtual;
+    float offset;
+    // Set in the Inspector.
+    public float velocidade;
+
     void Start()
     {
         materialAtual = GetComponent<Renderer>().material;

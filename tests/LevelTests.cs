@@ -19,14 +19,15 @@ public class LevelTests
 
 	static void Answer(Type script, string buttons, string banner, string next)
 	{
-		foreach (var name in buttons.Split(' '))
+		var names = buttons.Split(' ');
+		foreach (var name in names)
 		{
 			new GameObject(name);
 		}
 		new GameObject(banner);
 		new GameObject(next);
 		Button(script).SendMessage("Iniciar");
-		foreach (var name in buttons.Split(' '))
+		foreach (var name in names)
 		{
 			Assert.Null(GameObject.Find(name));
 		}

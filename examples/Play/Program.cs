@@ -19,7 +19,8 @@ foreach (var pair in args.Skip(2).Where(arg => arg.Contains('=')).Select(arg => 
 	field.SetValue(script, Convert.ChangeType(pair[1], field.FieldType, CultureInfo.InvariantCulture));
 }
 holder.SendMessage("Start");
-for (var step = 0; step < int.Parse(args[1]); step++)
+var steps = int.Parse(args[1]);
+for (var step = 0; step < steps; step++)
 {
 	holder.SendMessage("FixedUpdate");
 }

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class MoveoffSet : MonoBehaviour
+public class MoveoffSet : MonoBehaviour
 {
     Material materialAtual;
     float offset;
